@@ -1,0 +1,8 @@
+namespace CRResMgr80
+{
+	public enum crEnumRESNomeArquivo
+	{
+		crRESNomeFixo,
+		crRESNomeDinamico
+	}
+}
