@@ -99,30 +99,33 @@ namespace CRResMgr80.Tests
 			}
 		}
 
+		private string ErroAoExibir(string nomeArquivo, string dirTemp, short nroEstacao)
+		{
+			using (CRGerenciadorResumos gerenciador = new CRGerenciadorResumos())
+			{
+				gerenciador.CR_NomeArquivo = nomeArquivo;
+				if (dirTemp != null)
+				{
+					gerenciador.CR_Formato = crEnumRESNomeArquivo.crRESNomeDinamico;
+					gerenciador.CR_DirTemp = dirTemp;
+					gerenciador.CR_NroEstacao = nroEstacao;
+				}
+				this.mErros.GetStringBuilder().Clear();
+				gerenciador.CR_ExibeResumo();
+				Assert.Null(Janela());
+				return this.mErros.ToString();
+			}
+		}
+
 		[Fact]
 		public void Erros_VaoAoGerenciadorDeErrosSemAbrirJanela()
 		{
-			string[] esperados = { "Erro 668: ", "Erro 1036: ", "Erro 1038: ", "Erro 53: " };
-			for (int caso = 0; caso < esperados.Length; caso++)
-			{
-				using (CRGerenciadorResumos gerenciador = new CRGerenciadorResumos())
-				{
-					if (caso > 0)
-					{
-						gerenciador.CR_NomeArquivo = caso == 3 ? Path.Combine(this.mDir, "naoexiste.txt") : "RES";
-					}
-					if (caso == 1 || caso == 2)
-					{
-						gerenciador.CR_Formato = crEnumRESNomeArquivo.crRESNomeDinamico;
-						gerenciador.CR_DirTemp = caso == 1 ? "" : this.mDir;
-					}
-					this.mErros.GetStringBuilder().Clear();
-					gerenciador.CR_ExibeResumo();
-					Assert.StartsWith(esperados[caso], this.mErros.ToString());
-					Assert.Null(Janela());
-				}
-			}
-			Assert.Contains("naoexiste.txt", this.mErros.ToString());
+			Assert.StartsWith("Erro 668: ", this.ErroAoExibir("", null, 0));
+			Assert.StartsWith("Erro 1036: ", this.ErroAoExibir("RES", "", 7));
+			Assert.StartsWith("Erro 1038: ", this.ErroAoExibir("RES", this.mDir, 0));
+			string erro = this.ErroAoExibir(Path.Combine(this.mDir, "naoexiste.txt"), null, 0);
+			Assert.StartsWith("Erro 53: ", erro);
+			Assert.Contains("naoexiste.txt", erro);
 		}
 
 		[Fact]
