@@ -11,10 +11,7 @@ namespace VBLibrary
 	{
 		public VB6ObjectAttribute(string progId)
 		{
-			this.ProgId = progId;
 		}
-
-		public string ProgId { get; }
 	}
 
 	public class VB6Form : Form
