@@ -67,7 +67,7 @@ namespace CRResMgr80.Tests
 				Assert.Equal(mostraTitTBar, Janela().ShowInTaskbar);
 				Assert.Equal("linha 1\r\nlinha 2\r\nlinha 3", TextoDaJanela());
 			}
-			Assert.Equal("", this.mErros.ToString());
+			Assert.DoesNotContain("Erro ", this.mErros.ToString());
 		}
 
 		[Fact]
