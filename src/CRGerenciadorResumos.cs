@@ -175,7 +175,7 @@ namespace CRResMgr80
 			{
 				VB6Form vB6Form = CRResMgr80.My.MyProject.Forms.fResumo;
 				CRResumoLib.gfArqAberto = true;
-				CRResumoLib.gsMostraTitTBar = this.mMostraTitTBar;
+				CRResumoLib.gfMostraTitTBar = this.mMostraTitTBar;
 				if (pExibe)
 				{
 					VB6Methods.Load6(ref vB6Form);
@@ -200,7 +200,7 @@ namespace CRResMgr80
 				if (this.fAbreArquivo(0))
 				{
 					CRResumoLib.gfArqAberto = true;
-					CRResumoLib.gsMostraTitTBar = this.mMostraTitTBar;
+					CRResumoLib.gfMostraTitTBar = this.mMostraTitTBar;
 					if (pExibe)
 					{
 						CRResMgr80.My.MyProject.Forms.fResumo.Show(0, null);

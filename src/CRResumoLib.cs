@@ -23,7 +23,7 @@ namespace CRResMgr80
 
 		public const short ctOutput = 1;
 
-		public static bool gsMostraTitTBar;
+		public static bool gfMostraTitTBar;
 
 		public static StreamWriter Writer;
 

@@ -39,7 +39,7 @@ namespace CRResMgr80
 			try
 			{
 				this.Text = CRResumoLib.gsTitulo;
-				this.ShowInTaskbar = CRResumoLib.gsMostraTitTBar;
+				this.ShowInTaskbar = CRResumoLib.gfMostraTitTBar;
 				// Under Mono a new ShowInTaskbar recreates the window and raises Load again: the file is read once.
 				if (this.txtResumo.TextLength == 0)
 				{
