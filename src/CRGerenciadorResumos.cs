@@ -84,7 +84,6 @@ namespace CRResMgr80
 			ProjectData.ClearProjectError();
 			try
 			{
-				bool flag = false;
 				if (Operators.CompareString(this.mNomeArq, "", false) == 0)
 				{
 					CRResumoLib.oErro.CR_ExibeErros(668, "", 16, "Método: fAbreArquivo", 1);
@@ -103,8 +102,7 @@ namespace CRResMgr80
 						{
 							if (Operators.CompareString(Strings.Right(this.mDirTemp, 1), "\\", false) != 0)
 							{
-								string text = this.mDirTemp;
-								this.mDirTemp = text + "\\";
+								this.mDirTemp = this.mDirTemp + "\\";
 							}
 							if (this.mNroEstacao == 0)
 							{
@@ -146,10 +144,9 @@ namespace CRResMgr80
 							CRResumoLib.Writer = new StreamWriter(CRResumoLib.gsNomeArquivo);
 						}
 						CRResumoLib.gfArqAberto = true;
-						flag = true;
+						result = true;
 					}
 				}
-				result = flag;
 			}
 			catch (Exception ex)
 			{
