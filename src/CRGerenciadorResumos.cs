@@ -135,7 +135,7 @@ namespace CRResMgr80
 						{
 							CRResumoLib.Writer.Close();
 						}
-						if (pModo == 0)
+						if (pModo == CRResumoLib.ctInput)
 						{
 							CRResumoLib.Reader = new StreamReader(CRResumoLib.gsNomeArquivo, true);
 						}
@@ -194,7 +194,7 @@ namespace CRResMgr80
 			ProjectData.ClearProjectError();
 			try
 			{
-				if (this.fAbreArquivo(0))
+				if (this.fAbreArquivo(CRResumoLib.ctInput))
 				{
 					CRResumoLib.gfArqAberto = true;
 					CRResumoLib.gfMostraTitTBar = this.mMostraTitTBar;
