@@ -160,8 +160,7 @@ namespace CRResMgr80
 
 		private void PainelExibeMsgVerCustom(bool pExibe)
 		{
-			ExecuteInForegroundDelegate method = new CRGerenciadorResumos.ExecuteInForegroundDelegate(this.ExecuteInForeground);
-			method.Invoke(pExibe);
+			new ExecuteInForegroundDelegate(this.ExecuteInForeground).Invoke(pExibe);
 			Thread.Sleep(1000);
 		}
 
