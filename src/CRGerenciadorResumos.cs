@@ -169,13 +169,13 @@ namespace CRResMgr80
 			ProjectData.ClearProjectError();
 			try
 			{
-				VB6Form vB6Form = CRResMgr80.My.MyProject.Forms.fResumo;
+				VB6Form lFormResumo = CRResMgr80.My.MyProject.Forms.fResumo;
 				CRResumoLib.gfArqAberto = true;
 				CRResumoLib.gfMostraTitTBar = this.mMostraTitTBar;
 				if (pExibe)
 				{
-					VB6Methods.Load6(ref vB6Form);
-					vB6Form.Show(0, null);
+					VB6Methods.Load6(ref lFormResumo);
+					lFormResumo.Show(0, null);
 					Application.DoEvents();
 					CRResMgr80.My.MyProject.Forms.fResumo.Refresh();
 				}
