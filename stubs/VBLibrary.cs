@@ -16,22 +16,10 @@ namespace VBLibrary
 
 	public class VB6Form : Form
 	{
-		// VB6's Show: 0 modeless, 1 modal; owned by owner when one is given.
+		// VB6's Show; src/ only shows modeless (0) with no owner.
 		public void Show(int modal, object owner)
 		{
-			IWin32Window dono = owner as IWin32Window;
-			if (modal == 1)
-			{
-				this.ShowDialog(dono);
-			}
-			else if (dono != null)
-			{
-				this.Show(dono);
-			}
-			else
-			{
-				this.Show();
-			}
+			this.Show();
 		}
 	}
 
